@@ -80,7 +80,7 @@ public class back : MonoBehaviour {
 		// Nothing here reads the previously stored values, so each call replaces progress rather
 		// than adding to it.
 		PlayerPrefs.SetInt("logo",logo);
-		PlayerPrefs.SetString("logo",logoname);
+		PlayerPrefs.SetString("logoname",logoname);
 		PlayerPrefs.SetInt("level01",level01);
 		PlayerPrefs.SetInt("level02",level02);
 		PlayerPrefs.SetInt("level03",level03);
