@@ -19,6 +19,8 @@ namespace UnityEngine
 	{
 	}
 
+	public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
+
 	public class GameObject : Object
 	{
 		readonly List<Component> components = new List<Component>();
@@ -44,8 +46,9 @@ namespace UnityEngine
 		}
 
 		// Calls the method of that name, public or private, on each component, as the engine calls
-		// Start, Update and OnGUI, and a UI button its handler.
-		public void SendMessage(string methodName)
+		// Start, Update and OnGUI, and a UI button its handler. The engine calls Start and Update
+		// only where they are written: DontRequireReceiver leaves out the line for a missing one.
+		public void SendMessage(string methodName, SendMessageOptions options = SendMessageOptions.RequireReceiver)
 		{
 			bool received = false;
 			foreach (Component component in components)
@@ -57,7 +60,7 @@ namespace UnityEngine
 				received = true;
 				method.Invoke(component, null);
 			}
-			if (!received)
+			if (!received && options == SendMessageOptions.RequireReceiver)
 				Console.WriteLine("SendMessage " + methodName + " has no receiver on " + name + "!");
 		}
 	}
