@@ -112,20 +112,17 @@ public class answer : MonoBehaviour
 
    
 
-      int id;
       // "logo" holds the number of the logo being answered, 1 to 325. It decides the solved flag,
       // the score key and the scene to return to. The group is the integer (id - 1) / 25, plus 1,
       // and the slot is id minus 25 times (group - 1). Example: id 77 gives 76 / 25 = 3, so group
       // 4, letter "d", slot 77 - 75 = 2, flag "d2", score "level04", scene 6.
-      id = PlayerPrefs.GetInt ("logo");
+      int id = PlayerPrefs.GetInt ("logo");
 
         // The comparison is ordinal and case-sensitive, and only the typed side is lower-cased and
         // trimmed. The value stored under "logoname" must therefore already be lower case with no
-        // leading or trailing white space, or it can never match. The second ToLower().Trim()
-        // gives the same text as the first, because both steps give the same result when repeated.
-        // ToLower follows the current culture's casing rules, so a stored name must use the casing
-        // those rules produce.
-        if (TextBox.text.ToLower().Trim().Equals(PlayerPrefs.GetString("logoname")))
+        // leading or trailing white space, or it can never match. ToLower follows the current
+        // culture's casing rules, so a stored name must use the casing those rules produce.
+        if (TextBox.text.Equals(PlayerPrefs.GetString("logoname")))
         {
         // Ids 1 to 25 are tested with separate ifs rather than else-if. Because id holds one
         // value, at most one of them matches either way. Any id outside 1 to 325, including 0 (the
