@@ -11,11 +11,10 @@ public class NewBehaviourScript : MonoBehaviour {
 
 	/// <summary>
 	/// Each field below is one numbered logo, and the number is its place in this list. This first
-	/// field is number 1 and the last field is number 325, so a field declared on line N of this
-	/// file is matched to N minus 9. Inserting, removing or reordering a field does not renumber
-	/// anything, because every number is written out again in a branch of Update. Change a field
-	/// and its branch together, or the picture shown for that number will differ from the puzzle it
-	/// belongs to.
+	/// field is number 1 and the last field is number 325. Inserting, removing or reordering a field
+	/// does not renumber anything, because every number is written out again in a branch of Update.
+	/// Change a field and its branch together, or the picture shown for that number will differ
+	/// from the puzzle it belongs to.
 	/// </summary>
 	public Sprite mcdonald;
 	public Sprite beats;
