@@ -1,6 +1,3 @@
-using System.Xml.Serialization;
-    
-
 /// <summary>
 /// The order fixes each member's integer value; reordering the members changes any stored or mapped
 /// numbers.
