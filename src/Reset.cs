@@ -41,12 +41,12 @@ public int a1;
 	}
 	
 /// <summary>
-/// Writes 13 flags plus 13 groups of 25 slots, 338 keys in all, and never reads anything first.
+/// Writes 13 scores plus 13 groups of 25 slots, 338 keys in all, and never reads anything first.
 /// </summary>
 public void rest()
 	{
 
-		// The flags "level01" to "level13" are all forced to 0 whatever the fields hold.
+		// The scores "level01" to "level13" are all forced to 0 whatever the fields hold.
 		PlayerPrefs.SetInt ("level01",0);
 		PlayerPrefs.SetInt ("level02",0);
 		PlayerPrefs.SetInt ("level03",0);
